@@ -60,6 +60,42 @@ namespace ScheduledWorkflowTriggering.SELVANOWebService {
         Workflow = 15,
     }
     
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/Selvano.WebServices.BaseInterface", Name="SelvanoException")]
+    public partial class SelvanoException : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string Message { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ScheduledWorkflowTriggering.SELVANOWebService.ExceptionModule Module { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public ScheduledWorkflowTriggering.SELVANOWebService.ExceptionSeverity Severity { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/Selvano.WebServices.BaseInterface", Name="ResultSet")]
+    public partial class ResultSet : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[] Columns { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string[][] Rows { get; set; }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Runtime.Serialization", "4.0.0.0")]
+    [System.Runtime.Serialization.DataContractAttribute(Namespace="http://schemas.datacontract.org/2004/07/Selvano.WebServices.BaseInterface", Name="BinaryData")]
+    public partial class BinaryData : object {
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public string FileName { get; set; }
+        
+        [System.Runtime.Serialization.DataMemberAttribute()]
+        public byte[] Data { get; set; }
+    }
+    
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
     [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.selvano.com/ns/", ConfigurationName="SELVANOWebService.IService")]
     public interface IService {
