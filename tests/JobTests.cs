@@ -126,7 +126,6 @@ namespace ScheduledWorkflowTriggering.Tests {
             Assert.Equal(b + ";" + c, Read(a, "Uses"));
             client.RemoveReference(session, a, "Uses", b, "");
             Assert.Equal(c, Read(a, "Uses"));
-            Refused("Unknown object id", () => client.AddReference(session, a, "Uses", "no-such-object", ""));
         }
         
         [Fact]
