@@ -8,7 +8,7 @@ using Xunit;
 
 namespace ScheduledWorkflowTriggering.Tests {
     
-    // The jobs of shared/JOBS.md through the program's start and ServiceClient, against the stand-in on this project's app.config address.
+    // The program's start and each operation through ServiceClient, against the stand-in on this project's app.config address.
     public class JobTests {
         
         private readonly ServiceClient client = new ServiceClient();
@@ -40,7 +40,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job01_StartCreatesOneTicketPerSelectedTarget() {
+        public void StartCreatesOneTicketPerSelectedTarget() {
             var output = new StringWriter();
             Console.SetOut(output);
             Assert.Equal(0, Program.Main(new[] { "tester", "secret", "Process", "Status=Active", "wf-review" }));
@@ -49,7 +49,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job01_StartRefusesWrongArgumentsAndReportsFaults() {
+        public void StartRefusesWrongArgumentsAndReportsFaults() {
             var errors = new StringWriter();
             Console.SetError(errors);
             Assert.Equal(1, Program.Main(new[] { "tester", "secret" }));
@@ -59,7 +59,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job02_LogOnAndOff() {
+        public void LogOnAndOff() {
             var other = client.Authenticate("tester", "secret");
             Assert.NotEqual(session, other);
             client.LogOff(other);
@@ -68,13 +68,13 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job03_LicenceChecksRefuse() {
+        public void LicenceChecksRefuse() {
             Assert.False(client.CheckLicense(ConstantFeatureLicense.Workflow));
             Refused("Licence refused", () => client.AuthenticateAndCheckLicense("tester", "secret", 15));
         }
         
         [Fact]
-        public void Job04_QueryObjects() {
+        public void QueryObjects() {
             Assert.Equal(new[] { "proc-billing", "proc-fax", "proc-order" }, client.QueryObjectIds(session, "Process", "", "Name", ""));
             var result = client.QueryObjects(session, "Process", "Status=Active", "Name", "Name;Status", "");
             Assert.Equal(new[] { "Name", "Status" }, result.Columns);
@@ -85,7 +85,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job05_ReadAttributes() {
+        public void ReadAttributes() {
             Assert.Equal("Order handling", Read("proc-order", "Name"));
             var named = client.GetAttributesAsStringDictionary(session, "proc-fax", "Status;Name", "");
             Assert.Equal(new[] { "Status=Retired", "Name=Fax intake" }, named.Select(p => p.Key + "=" + p.Value));
@@ -93,12 +93,12 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job06_PortalUrlNamesViewAndObject() {
+        public void PortalUrlNamesViewAndObject() {
             Assert.Equal("http://localhost:8734/portal/Diagram?object=proc-order", client.GetPortalUrl(session, "proc-order", "Diagram", ""));
         }
         
         [Fact]
-        public void Job07_CreateCopyAndDeleteObjects() {
+        public void CreateCopyAndDeleteObjects() {
             var id = client.CreateObject(session, "ns", "Part", "Bolt", "proc-order", new[] { new[] { "Size", "M8" } }, "");
             Assert.Equal("M8", Read(id, "Size"));
             var copy = client.CreateCopy(session, id, "proc-billing", new[] { new[] { "Size", "M10" } }, "");
@@ -109,7 +109,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job08_WriteAttributes() {
+        public void WriteAttributes() {
             var a = Create("Part");
             var b = Create("Part");
             client.SetAttribute(session, a + ";" + b, "Colour", "red", "");
@@ -118,7 +118,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job09_References() {
+        public void References() {
             var a = Create("Part");
             var b = Create("Part");
             var c = Create("Part");
@@ -129,7 +129,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job10_WorkflowTicketsAndOperations() {
+        public void WorkflowTicketsAndOperations() {
             var ticket = client.CreateWorkflowTicket(session, "proc-fax", "wf-review", "");
             Assert.Equal(new[] { "WorkflowTicket", "proc-fax", "wf-review", "Open" }, new[] { Read(ticket, "Type"), Read(ticket, "Target"), Read(ticket, "Workflow"), Read(ticket, "State") });
             Assert.Equal("Approve", client.PerformObjectOperation(session, ticket, "Approve", ""));
@@ -137,7 +137,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job11_AccessRights() {
+        public void AccessRights() {
             var a = Create("Part");
             client.SetAccessLevel(session, a, "u1;u2", AccessLevel.Update, false, "");
             client.SetAccessLevel(session, a, "u1", AccessLevel.Update, true, "");
@@ -145,7 +145,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job12_ScorecardValues() {
+        public void ScorecardValues() {
             var model = Create("Model");
             var measure = Create("Measure", "Revenue", model);
             client.SetSCMeasureValuesForMeasure(session, measure, new[] { new[] { "2026-Q1", "5" } }, "");
@@ -156,7 +156,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job13_BinaryData() {
+        public void BinaryDataRoundTrips() {
             var a = Create("Part");
             var bytes = Encoding.UTF8.GetBytes("drawing");
             client.SetBinaryData(session, a, "File", new BinaryData { FileName = "a.txt", Data = bytes }, "");
@@ -169,7 +169,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job14_GraphOfReferences() {
+        public void GraphOfReferences() {
             var a = Create("Part", "Axle");
             var b = Create("Part", "Wheel");
             client.AddReference(session, a, "Uses", b, "");
@@ -180,7 +180,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job15_SlideshowSlides() {
+        public void SlideshowSlides() {
             var show = Create("Slideshow");
             var other = Create("Slideshow");
             var x = Create("Part");
@@ -199,7 +199,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job15_SlideshowPreviewAndFile() {
+        public void SlideshowPreviewAndFile() {
             var show = Create("Slideshow");
             client.PowerPointAddSlides(session, show, "tpl", new[] { Create("Part", "Gear & Shaft") }, new[] { "Diagram" }, new string[0]);
             Assert.Contains(">Gear &amp; Shaft</text>", Text(client.PowerPointGetPreviewImageAsStream(session, show, 0)));
@@ -210,7 +210,7 @@ namespace ScheduledWorkflowTriggering.Tests {
         }
         
         [Fact]
-        public void Job16_WordReport() {
+        public void WordReport() {
             var a = Create("Part", "Bolt");
             client.GenerateWordReport(session, a);
             var report = client.GetBinaryData(session, a, "Report", "");
